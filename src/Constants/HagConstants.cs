@@ -1,0 +1,7 @@
+namespace Hag.Base.Abstractions.Constants
+{
+    public static class HagConstants
+    {
+        public const string ConfigSuffix = "HagInputConfig";
+    }
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace Hag.Base.Abstractions
+{
+    public interface IHagComponentConfigFactory
+    {
+        Task<IHagComponentConfig?> GetConfig(string configName);
+    }
+}
