@@ -1,6 +1,5 @@
 using System.IO;
 using System.Threading.Tasks;
-using Hag.Base.Abstractions;
 using Hag.Base.Blazor.Models.FileInputData;
 using Xunit;
 
